@@ -290,6 +290,55 @@ namespace TELNOLOR
 		{
     this.btnCommand = new System.Windows.Forms.Button();
     this.btnExit = new System.Windows.Forms.Button();
+    this.PictureBox1 = new System.Windows.Forms.PictureBox();
+    this.lblReq = new System.Windows.Forms.Label();
+    this.lblReq2 = new System.Windows.Forms.Label();
+    this.btnUnitPressure = new System.Windows.Forms.Button();
+    this.txtMN = new System.Windows.Forms.TextBox();
+    this.txtSN = new System.Windows.Forms.TextBox();
+    this.txtTotal = new System.Windows.Forms.TextBox();
+    this.txtLeft = new System.Windows.Forms.TextBox();
+    this.txtStatus = new System.Windows.Forms.TextBox();
+    this.txtTemp = new System.Windows.Forms.TextBox();
+    this.txtBatteryLevel = new System.Windows.Forms.TextBox();
+    this.txtPressRef = new System.Windows.Forms.TextBox();
+    this.txtPU = new System.Windows.Forms.TextBox();
+    this.txtPO = new System.Windows.Forms.TextBox();
+    this.txtPref = new System.Windows.Forms.ComboBox();
+    this.labelModel = new System.Windows.Forms.Label();
+    this.labelSerial = new System.Windows.Forms.Label();
+    this.labelMemory = new System.Windows.Forms.Label();
+    this.labelTotal = new System.Windows.Forms.Label();
+    this.labelLeft = new System.Windows.Forms.Label();
+    this.labelStatus = new System.Windows.Forms.Label();
+    this.labelTemp = new System.Windows.Forms.Label();
+    this.label30 = new System.Windows.Forms.Label();
+    this.label11 = new System.Windows.Forms.Label();
+    this.label10 = new System.Windows.Forms.Label();
+    this.labelUnit = new System.Windows.Forms.Label();
+    this.labelPressUnit = new System.Windows.Forms.Label();
+    this.labelPressRef = new System.Windows.Forms.Label();
+    this.lblVacuum = new System.Windows.Forms.Label();
+    this.labelVacuumMax = new System.Windows.Forms.Label();
+    this.lblOverpressure = new System.Windows.Forms.Label();
+    this.labelDecimal = new System.Windows.Forms.Label();
+    this.labelMagnitude = new System.Windows.Forms.Label();
+    this.rbMetric = new System.Windows.Forms.RadioButton();
+    this.rbImperia = new System.Windows.Forms.RadioButton();
+    this.mitezaPanelCopyright = new System.Windows.Forms.Panel();
+    this.mitezaPanel1 = new System.Windows.Forms.Panel();
+    this.mitezaPanel2 = new System.Windows.Forms.Panel();
+    this.mitezaPanel3 = new System.Windows.Forms.Panel();
+    this.mitezaPanel4 = new System.Windows.Forms.Panel();
+    this.mitezaPanel5 = new System.Windows.Forms.Panel();
+    this.mitezaPanel6 = new System.Windows.Forms.Panel();
+    this.mitezaPanel7 = new System.Windows.Forms.Panel();
+    this.mitezaPanel8 = new System.Windows.Forms.Panel();
+    this.mitezaPanel9 = new System.Windows.Forms.Panel();
+    this.mitezaPanel10 = new System.Windows.Forms.Panel();
+    this.mitezaPanelTP = new System.Windows.Forms.Panel();
+    this.mitezaPanelTG = new System.Windows.Forms.Panel();
+    this.TabPage4 = new System.Windows.Forms.TabPage();
     this.mitezaPanelCopyright.SuspendLayout();
     this.SuspendLayout();
     // PictureBox1
@@ -335,10 +384,105 @@ namespace TELNOLOR
     this.btnExit.Text = "Abbruch";
     this.btnExit.Hide();
     this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+    // mitezaPanelCopyright
+    this.mitezaPanelCopyright.Dock = System.Windows.Forms.DockStyle.Bottom;
+    // labelModel
+    this.labelModel.Location = new System.Drawing.Point(8, 110);
+    this.labelModel.Name = "labelModel";
+    this.labelModel.Size = new System.Drawing.Size(118, 20);
+    this.labelModel.Text = "Modell";
+    // txtMN
+    this.txtMN.Location = new System.Drawing.Point(130, 110);
+    this.txtMN.Name = "txtMN";
+    this.txtMN.Size = new System.Drawing.Size(120, 20);
+    // labelSerial
+    this.labelSerial.Location = new System.Drawing.Point(8, 135);
+    this.labelSerial.Name = "labelSerial";
+    this.labelSerial.Size = new System.Drawing.Size(118, 20);
+    this.labelSerial.Text = "Seriennummer";
+    // txtSN
+    this.txtSN.Location = new System.Drawing.Point(130, 135);
+    this.txtSN.Name = "txtSN";
+    this.txtSN.Size = new System.Drawing.Size(120, 20);
+    // labelMemory
+    this.labelMemory.Location = new System.Drawing.Point(8, 160);
+    this.labelMemory.Name = "labelMemory";
+    this.labelMemory.Size = new System.Drawing.Size(118, 20);
+    this.labelMemory.Text = "Speicher";
+    // labelTotal
+    this.labelTotal.Location = new System.Drawing.Point(8, 185);
+    this.labelTotal.Name = "labelTotal";
+    this.labelTotal.Size = new System.Drawing.Size(118, 20);
+    this.labelTotal.Text = "Gesamt";
+    // txtTotal
+    this.txtTotal.Location = new System.Drawing.Point(130, 185);
+    this.txtTotal.Name = "txtTotal";
+    this.txtTotal.Size = new System.Drawing.Size(120, 20);
+    // labelLeft
+    this.labelLeft.Location = new System.Drawing.Point(8, 210);
+    this.labelLeft.Name = "labelLeft";
+    this.labelLeft.Size = new System.Drawing.Size(118, 20);
+    this.labelLeft.Text = "Frei";
+    // txtLeft
+    this.txtLeft.Location = new System.Drawing.Point(130, 210);
+    this.txtLeft.Name = "txtLeft";
+    this.txtLeft.Size = new System.Drawing.Size(120, 20);
+    // labelStatus
+    this.labelStatus.Location = new System.Drawing.Point(8, 235);
+    this.labelStatus.Name = "labelStatus";
+    this.labelStatus.Size = new System.Drawing.Size(118, 20);
+    this.labelStatus.Text = "Status";
+    // txtStatus
+    this.txtStatus.Location = new System.Drawing.Point(130, 235);
+    this.txtStatus.Name = "txtStatus";
+    this.txtStatus.Size = new System.Drawing.Size(120, 20);
+    // labelTemp
+    this.labelTemp.Location = new System.Drawing.Point(8, 260);
+    this.labelTemp.Name = "labelTemp";
+    this.labelTemp.Size = new System.Drawing.Size(118, 20);
+    this.labelTemp.Text = "Temperatur";
+    // txtTemp
+    this.txtTemp.Location = new System.Drawing.Point(130, 260);
+    this.txtTemp.Name = "txtTemp";
+    this.txtTemp.Size = new System.Drawing.Size(120, 20);
+    // label30
+    this.label30.Location = new System.Drawing.Point(8, 285);
+    this.label30.Name = "label30";
+    this.label30.Size = new System.Drawing.Size(118, 20);
+    this.label30.Text = "Batterie";
+    // txtBatteryLevel
+    this.txtBatteryLevel.Location = new System.Drawing.Point(130, 285);
+    this.txtBatteryLevel.Name = "txtBatteryLevel";
+    this.txtBatteryLevel.Size = new System.Drawing.Size(120, 20);
+    // labelUnit
+    this.labelUnit.Location = new System.Drawing.Point(8, 320);
+    this.labelUnit.Name = "labelUnit";
+    this.labelUnit.Size = new System.Drawing.Size(118, 20);
+    this.labelUnit.Text = "Einheit";
+    // rbMetric
+    this.rbMetric.Location = new System.Drawing.Point(130, 320);
+    this.rbMetric.Name = "rbMetric";
+    this.rbMetric.Size = new System.Drawing.Size(120, 20);
+    this.rbMetric.Text = "metrisch";
+    this.rbMetric.CheckedChanged += new System.EventHandler(this.rbUnit_CheckedChanged);
+    // rbImperia
+    this.rbImperia.Location = new System.Drawing.Point(130, 345);
+    this.rbImperia.Name = "rbImperia";
+    this.rbImperia.Size = new System.Drawing.Size(120, 20);
+    this.rbImperia.Text = "imperial";
+    this.rbImperia.CheckedChanged += new System.EventHandler(this.rbUnit_CheckedChanged);
+    // txtPref
+    this.txtPref.Location = new System.Drawing.Point(260, 230);
+    this.txtPref.Name = "txtPref";
+    this.txtPref.Size = new System.Drawing.Size(136, 21);
+    this.txtPref.SelectedIndexChanged += new System.EventHandler(this.txtPref_SelectedIndexChanged);
     // DlgCalibration
     this.BackColor = MITEZA_GLOBALS_001.GlobalConst.CaldalioFloralWhite;
     this.ForeColor = System.Drawing.Color.Black;
     this.ClientSize = new System.Drawing.Size(404, 479);
+    this.Controls.Add(this.rbMetric);
+    this.Controls.Add(this.rbImperia);
+    this.Controls.Add(this.txtPref);
     this.Controls.Add(this.txtLeft);
     this.Controls.Add(this.txtTotal);
     this.Controls.Add(this.txtStatus);

@@ -35,7 +35,7 @@ namespace TELNOLOR
 
         public static string printVDLType(DALVDLType _vdl)
         {
-            return null;
+            return _vdl.ToString();
         }
     }
 }

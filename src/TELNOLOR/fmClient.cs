@@ -27,8 +27,8 @@ namespace TELNOLOR
         #region "public"
         public Session session
         {
-            get { return null; }
-            set { }
+            get { return clientSession; }
+            set { clientSession = value; }
         }
         /// <summary>
         /// Home is an auto-property, so the fmMain reference assigned here is kept until it is
@@ -38,38 +38,30 @@ namespace TELNOLOR
 
         public MITEZA_GLOBALS_001.GlobalDateFormat dtfmt
         {
-            get { return null; }
-            set { }
+            get { return dateFormat; }
+            set { dateFormat = value; }
         }
         public MITEZA_GLOBALS_001.GlobalTimeFormat tmfmt
         {
-            get { return null; }
-            set { }
+            get { return timeFormat; }
+            set { timeFormat = value; }
         }
         public MITEZA_UNIT_CONV.UnitType Metric
         {
-            get { return null; }
-            set { }
+            get { return units; }
+            set { units = value; }
         }
-        public string SrvGUID
-        {
-            get { return null; }
-            set { }
-        }
-        public string AppName
-        {
-            get { return null; }
-            set { }
-        }
+        public string SrvGUID { get; set; }
+        public string AppName { get; set; }
         public string datapath
         {
-            get { return null; }
-            set { }
+            get { return sLocalPath; }
+            set { sLocalPath = value; }
         }
         public byte SensorByte
         {
-            get { return 0; }
-            set { }
+            get { return cSensorByte; }
+            set { cSensorByte = value; }
         }
 
         #endregion
@@ -131,12 +123,15 @@ namespace TELNOLOR
 
         public void setDate(MITEZA_GLOBALS_001.GlobalDateFormat _dtfmt)
         {
+            dateFormat = _dtfmt;
         }
         public void setTime(MITEZA_GLOBALS_001.GlobalTimeFormat _tmfmt)
         {
+            timeFormat = _tmfmt;
         }
         public void setMetric(MITEZA_UNIT_CONV.UnitType _units)
         {
+            units = _units;
         }
 
         public void setDelimiter(MITEZA_GLOBALS_001.GlobalDelimiter _delim)
@@ -186,6 +181,7 @@ namespace TELNOLOR
         /// </summary>
         public void SendClientMessage(ref Message m)
         {
+            WndProc(ref m);
         }
 
         /// <summary>
@@ -194,6 +190,7 @@ namespace TELNOLOR
         /// </summary>
         protected override void WndProc(ref Message m)
         {
+            base.WndProc(ref m);
         }
         #endregion
 
@@ -203,6 +200,11 @@ namespace TELNOLOR
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace EMBEDDED_VIEW
+{
+    /// <summary>
+    /// The view that a client window embeds.
+    /// </summary>
+    public class EmbeddedView
+    {
+    }
+}
