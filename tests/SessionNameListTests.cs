@@ -44,7 +44,7 @@ public class SessionNameListTests : IDisposable
     }
 
     [Fact]
-    public void PutWithAnAliasInTheListReplacesThatEntry()
+    public void PutReplacesEveryEntryWithItsFileOrAlias()
     {
         SessionNameList names = new SessionNameList();
         names.put("/data/old.dat", "same");
@@ -53,5 +53,11 @@ public class SessionNameListTests : IDisposable
         SessionNameList read = new SessionNameList();
         Assert.Equal("/data/new.dat", read.getfile("same"));
         Assert.Equal(string.Empty, read.getalias("/data/old.dat"));
+
+        names.put("/data/other.dat", "other");
+        names.put("/data/new.dat", "other");
+        read = new SessionNameList();
+        Assert.False(read.testAliasExists("same"));
+        Assert.Equal("/data/new.dat", read.getfile("other"));
     }
 }

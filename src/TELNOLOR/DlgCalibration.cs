@@ -31,6 +31,7 @@ namespace TELNOLOR
                 { 
                 Plib.API.TransferActive = 0;
                 } 
+				this.Cursor=Cursors.Default;
 			}	
 		}
 	   
@@ -165,13 +166,14 @@ namespace TELNOLOR
 		}
 
         /// <summary>
-        /// An empty location falls back to "LGConnect30"; a missing key or any lookup error gives
-        /// "" and never null.
+        /// An empty location falls back to "LGConnect30", any other is looked up under
+        /// "dlgCalibration." and the location; a missing key or any lookup error gives "" and
+        /// never null.
         /// </summary>
         public override string getLocalResourceString(string s, string sLocation)
         {
             if (sLocation.Length == 0) sLocation = "LGConnect30";
-            else sLocation = String.Format("dlgCalibration", sLocation);
+            else sLocation = String.Format("dlgCalibration.{0}", sLocation);
 
             string value = "";
 
@@ -203,6 +205,7 @@ namespace TELNOLOR
             	pr.Metrik = UnitType.pIN;
             else if (rbImperia.Checked)
             	pr.Metrik = UnitType.pIMPERIAL;
+            this.Cursor = Cursors.Default;
 		}
 
 		public override void take()
@@ -260,6 +263,7 @@ namespace TELNOLOR
             	pr.Metrik = UnitType.pIN;
             else if (rbImperia.Checked)
             	pr.Metrik = UnitType.pIMPERIAL;
+            this.Cursor = Cursors.Default;
 		}
 
 		private void btnCommand_Click(object sender, EventArgs e)

@@ -100,9 +100,9 @@ namespace TELNOLOR
             int icount = _entries.Count;
             bool bFound = false;
 
-            // Stops at the first entry whose file or alias matches and removes it before the new
-            // pair is added, so the new pair always ends up last.
-            while ((i < icount) && (bFound == false))
+            // Removes every entry whose file or alias matches before the new pair is added, so
+            // the new pair always ends up last.
+            while (i < icount)
             {
                 if ((_entries[i].File as string == file) || (_entries[i].Alias as string == alias))
                 {
