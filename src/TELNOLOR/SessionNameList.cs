@@ -98,7 +98,6 @@ namespace TELNOLOR
 
             int i = 0;
             int icount = _entries.Count;
-            bool bFound = false;
 
             // Removes every entry whose file or alias matches before the new pair is added, so
             // the new pair always ends up last.
@@ -110,7 +109,6 @@ namespace TELNOLOR
 
                     i = 0;
                     icount = _entries.Count;
-                    bFound = true;
                 }
                 else
                 {
