@@ -67,7 +67,7 @@ namespace TELNOLOR
         #endregion
         #region "private"
         private Session clientSession;
-        private string sOrignalText = "";
+        private string sOriginalText = "";
         private string sLocalPath = "";
 
         private byte cSensorByte;
